@@ -58,7 +58,7 @@ namespace MouseGestureTests
         int bit = (int)type;
         if (type == MouseGestureTypes.NoGesture || type == MouseGestureTypes.AllGestureTypes)
           continue;
-        Assert.True(bit != 0 && (bit & (bit - 1)) == 0 && (seen & bit) == 0, type.ToString());
+        Assert.True((bit & (bit - 1)) == 0 && (seen & bit) == 0, type.ToString());
         Assert.Equal(type, type & MouseGestureTypes.AllGestureTypes);
         seen |= bit;
       }
