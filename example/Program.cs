@@ -12,7 +12,7 @@ static class Program
 
   static int Main(string[] args)
   {
-    MouseGestureTypes gestureType = 0, mask = 0;
+    MouseGestureTypes gestureType = MouseGestureTypes.NoGesture, mask = MouseGestureTypes.NoGesture;
     int[] xy = new int[4];
     bool ok = args.Length == 6 && Enum.TryParse(args[0], out gestureType)
       && Enum.TryParse(args[1], out mask);

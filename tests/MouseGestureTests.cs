@@ -69,7 +69,7 @@ namespace MouseGestureTests
     public void NoGestureMatchesNoMask()
     {
       foreach (MouseGestureTypes mask in Enum.GetValues(typeof(MouseGestureTypes)))
-        Assert.Equal(0, (int)(MouseGestureTypes.NoGesture & mask));
+        Assert.Equal(MouseGestureTypes.NoGesture, MouseGestureTypes.NoGesture & mask);
     }
 
     [Fact]
